@@ -54,35 +54,35 @@ namespace Com.Lorvodor.Adapters.Applovin
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lorvodor.adapters.applovin']/class[@name='BuildConfig']/field[@name='APPLICATION_ID']"
 			[global::Android.Runtime.Register ("APPLICATION_ID")]
 			[global::System.Obsolete("deprecated")]
-			public const string ApplicationId = (string) @"com.lorvodor.adapters.applovin";
+			public const string ApplicationId = "com.lorvodor.adapters.applovin";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lorvodor.adapters.applovin']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
 			[global::Android.Runtime.Register ("BUILD_TYPE")]
-			public const string BuildType = (string) @"release";
+			public const string BuildType = "release";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lorvodor.adapters.applovin']/class[@name='BuildConfig']/field[@name='DEBUG']"
 			[global::Android.Runtime.Register ("DEBUG")]
-			public const bool Debug = (bool)false;
+			public const bool Debug = false;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lorvodor.adapters.applovin']/class[@name='BuildConfig']/field[@name='FLAVOR']"
 			[global::Android.Runtime.Register ("FLAVOR")]
-			public const string Flavor = (string) @"";
+			public const string Flavor = "";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lorvodor.adapters.applovin']/class[@name='BuildConfig']/field[@name='GitHash']"
 			[global::Android.Runtime.Register ("GitHash")]
-			public const string GitHash = (string) @"45c5db903";
+			public const string GitHash = "45c5db903";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lorvodor.adapters.applovin']/class[@name='BuildConfig']/field[@name='LIBRARY_PACKAGE_NAME']"
 			[global::Android.Runtime.Register ("LIBRARY_PACKAGE_NAME")]
-			public const string LibraryPackageName = (string) @"com.lorvodor.adapters.applovin";
+			public const string LibraryPackageName = "com.lorvodor.adapters.applovin";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lorvodor.adapters.applovin']/class[@name='BuildConfig']/field[@name='VERSION_CODE']"
 			[global::Android.Runtime.Register ("VERSION_CODE")]
-			public const int VersionCode = (int)1;
+			public const int VersionCode = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lorvodor.adapters.applovin']/class[@name='BuildConfig']/field[@name='VERSION_NAME']"
 			[global::Android.Runtime.Register ("VERSION_NAME")]
-			public const string VersionName = (string) @"4.3.20";
+			public const string VersionName = "4.3.20";
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lorvodor.adapters.applovin']/class[@name='BuildConfig']/constructor[@name='BuildConfig' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
